@@ -3,7 +3,6 @@ namespace WpfApplication7
     using System;
     using System.Collections.ObjectModel;
     using System.Linq;
-    using Telerik.Windows.Data;
 
     public class MainViewModel
     {
