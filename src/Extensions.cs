@@ -8,7 +8,8 @@ namespace WpfApplication7
     public static class Extensions
     {
         /// <summary>
-        /// Returns every visible element of type T under the point, innermost first, possibly with
+        /// Returns every visible element of type T under the point (in the coordinates of the
+        /// subtree's window, mapped into the subtree's own), innermost first, possibly with
         /// duplicates across hits; a null subtree yields an empty sequence.
         /// </summary>
         internal static IEnumerable<T> GetElementsInHostCoordinates<T>(this UIElement subtree, Point position) where T : UIElement
@@ -20,7 +21,7 @@ namespace WpfApplication7
 
             List<T> elements = new List<T>(50);
             var owner = Window.GetWindow(subtree);
-            var transformed = position;
+            var transformed = owner.TranslatePoint(position, subtree);
 
             // Continue keeps the test going so elements under overlapping visuals are collected
             // too.

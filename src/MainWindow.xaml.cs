@@ -21,9 +21,9 @@ namespace WpfApplication7
 
         private void RadGridView_Drop(object sender, DragEventArgs e)
         {
-            // Mouse.GetPosition(null) is relative to the window root, and the hit test runs in
-            // that space; the first hit GridViewRow is the drop target.
-            GridViewRow row = SampleGrid.GetElementsInHostCoordinates<GridViewRow>(Mouse.GetPosition(null)).FirstOrDefault();
+            // The mouse state is not updated during a drag, so the drop's own position is taken,
+            // relative to the window; the first hit GridViewRow is the drop target.
+            GridViewRow row = SampleGrid.GetElementsInHostCoordinates<GridViewRow>(e.GetPosition(this)).FirstOrDefault();
             if (row != null)
             {
                 // IndexOf is the position in the source list, not the display order, and returns
