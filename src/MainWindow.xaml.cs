@@ -4,7 +4,6 @@ namespace WpfApplication7
 {
     using System.Collections;
     using System.Windows;
-    using System.Windows.Input;
     using Telerik.Windows.Controls.GridView;
 
     public partial class MainWindow : Window
